@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class touch_tracker {
+	public Touch self_touch;
+}
